@@ -7,6 +7,7 @@ public class AndroidCustomAPI : MonoBehaviour
 
     void Awake()
     {
+        instance = this;
         // Renames the object to the class name, "AndroidCustomAPI", so messages sent to that
         // object name reach this component.
         this.gameObject.name = this.GetType().ToString();

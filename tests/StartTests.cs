@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Reflection;
 using Xunit;
 
 public class StartTests
@@ -14,11 +13,10 @@ public class StartTests
     }
 
     [Fact]
-    public void AwakeNamesTheObject()
+    public void AwakeNamesTheObjectAndSetsInstance()
     {
-        var api = new AndroidCustomAPI();
-        typeof(AndroidCustomAPI).GetMethod("Awake", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(api, null);
-        Assert.Equal("AndroidCustomAPI", api.gameObject.name);
+        Run("OnTestCall", "");
+        Assert.Equal("AndroidCustomAPI", AndroidCustomAPI.instance.gameObject.name);
     }
 
     [Fact]
