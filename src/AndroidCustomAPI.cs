@@ -46,7 +46,7 @@ public class AndroidCustomAPI : MonoBehaviour
     /// </summary>
     public void OnTestCall(string str)
     {
-        
+        Debug.Log("AndroidCustomAPI.OnTestCall(), str is " + str);
     }
 
 }

@@ -24,4 +24,10 @@ public class StartTests
     {
         Assert.Contains("adtype is skin", Run("OnRewardCall", "skin"));
     }
+
+    [Fact]
+    public void OnTestCallLogsTheString()
+    {
+        Assert.Contains("str is hello", Run("OnTestCall", "hello"));
+    }
 }
